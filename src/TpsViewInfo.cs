@@ -13,7 +13,7 @@ namespace DRAVEVIO.Robotics.Tps.Views
     /// TpsViewInfo
     /// TpsViewInfo.cs is part of the TpsViewInfo.dll
     /// </summary>
-    [TacStartPanelInfoAttribute("VIEWINFO_TXT_TAF_ABBMENU", "TpsViewInfo.dll", "DRAVEVIO.Robotics.Tps.Views.TpsViewInfo", ImagePath = "tpu-info32.png", ItemTag = TacStartPanelItemTag.DRAVEVIO820)]
+    [TacStartPanelInfo("VIEWINFO_TXT_TAF_ABBMENU", "TpsViewInfo.dll", "DRAVEVIO.Robotics.Tps.Views.TpsViewInfo", ImagePath = "tpu-info32.png", ItemTag = TacStartPanelItemTag.DRAVEVIO820)]
     [Tac(TacContainerType.TASKBAR, "VIEWINFO_TXT_TAF_TASKBAR", "tpu-info16.png")]
     public class TpsViewInfo : GTPUMasterDialog, ITacSetup
     {
